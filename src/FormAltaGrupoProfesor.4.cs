@@ -1074,7 +1074,7 @@ namespace AltaGrupoProfesor
 
                             if (terminar)
                             {
-                                MostrarEmplameEnHorario.FormMuestraEmpalmeEnHorario fmos = new MostrarEmplameEnHorario.FormMuestraEmpalmeEnHorario("Horario del Profesor", "Horario de la Materia", "Horario Empalmado", resultado, e_smop);
+                                MostrarEmplameEnHorario.FormMuestraEmpalmeEnHorario fmos = new MostrarEmplameEnHorario.FormMuestraEmpalmeEnHorario("Horario de la Materia", "Horario del Profesor", "Horario Empalmado", resultado, e_smop);
                                 fmos.ShowDialog();
                                 fmos.Dispose();
                                 fmos = null;

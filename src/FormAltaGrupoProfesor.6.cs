@@ -27,15 +27,16 @@ namespace AltaGrupoProfesor
 
             for (int i = 0; i < clases_por_profesor.Rows.Count; i++)
             {
-                // The field order must match what cargaHorario reads. SF,SV,SV,SN,SP fill the
-                // positions between rpe_profesor_sustituye and nombre_materia. Records are joined
+                // The field order must match what cargaHorario reads. SF, the current language and
+                // mode, and SV,SV,SN,SP fill the positions between rpe_profesor_sustituye and
+                // nombre_materia, so the form-wide values stay as they were. Records are joined
                 // by '~', and Split('.')[0] keeps only the whole part of each hour.
                 horario += clases_por_profesor.Rows[i]["dias"].ToString() + "," +
                            clases_por_profesor.Rows[i]["hora_inicio"].ToString().Split('.')[0] + "," +
                            clases_por_profesor.Rows[i]["hora_final"].ToString().Split('.')[0] + "," +
                            clases_por_profesor.Rows[i]["clave_salon"].ToString() + "," +
                            clases_por_profesor.Rows[i]["id_motivo_disponibilidad"].ToString() + "," +
-                           clases_por_profesor.Rows[i]["rpe_profesor_sustituye"].ToString() + ",SF,SV,SV,SN,SP," +
+                           clases_por_profesor.Rows[i]["rpe_profesor_sustituye"].ToString() + ",SF," + ID_IDIOMA_MATERIA + "," + ID_MODALIDAD_CLASES + ",SV,SV,SN,SP," +
                            clases_por_profesor.Rows[i]["nombre_materia"].ToString() + "~";
             }
 
@@ -47,7 +48,7 @@ namespace AltaGrupoProfesor
                            actividades_por_profesor.Rows[i]["hora_final"].ToString().Split('.')[0] + "," +
                            actividades_por_profesor.Rows[i]["clave_salon"].ToString() + "," +
                            actividades_por_profesor.Rows[i]["id_motivo_disponibilidad"].ToString() + "," +
-                           actividades_por_profesor.Rows[i]["rpe_profesor_sustituye"].ToString() + ",SF,SV,SV,SN,SP," +
+                           actividades_por_profesor.Rows[i]["rpe_profesor_sustituye"].ToString() + ",SF," + ID_IDIOMA_MATERIA + "," + ID_MODALIDAD_CLASES + ",SV,SV,SN,SP," +
                            actividades_por_profesor.Rows[i]["nombre_materia"].ToString() + "~";
             }
 

@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Ayudante;
-using Excepciones;
-using Constantes;
 using MostrarEmplameEnHorario;
 using System.Xml.Serialization;
  

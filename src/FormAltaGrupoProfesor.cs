@@ -559,13 +559,13 @@ namespace AltaGrupoProfesor
 
         private void dataGridViewOpcionesBusqueda_SelectionChanged(object sender, System.EventArgs e)
         {
-            if (this.dataGridViewOpcionesBusqueda.Visible)
+            if (this.dataGridViewOpcionesBusqueda.Focused)
             {
                 if (this.dataGridViewOpcionesBusqueda.SelectedRows.Count > 0)
                 {
                     // Moving through the list copies each highlighted subject into the text box,
-                    // so Return searches for the row in view. The Visible check keeps rebuilding a
-                    // hidden grid from overwriting the text.
+                    // so Return searches for the row in view. The Focused check keeps rebuilding the
+                    // grid while the user types from overwriting the text.
                     this.textBoxMateria.Text = this.dataGridViewOpcionesBusqueda.Rows[this.dataGridViewOpcionesBusqueda.SelectedRows[0].Index].Cells[0].Value.ToString();
                 }
             }

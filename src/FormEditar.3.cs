@@ -177,13 +177,9 @@ namespace AltaGrupoProfesor
                                         else 
                                         {//YA NO QUEDAN LARGAS, SE MOSTRARA UN MENSAJE POR ULTIMO Y SE DEJARAN ESTOS CASOS COMO ESTABAN
                                             alMenosUna = true;
-                                            // This writes the row's old dates into the dialog's
-                                            // own FECHA_INI/FECHA_FIN, and every later row is
-                                            // formatted from those fields. Once the quota runs
-                                            // out, rows after this one get this row's dates, not
-                                            // the dates the user chose.
-                                            formulario_dnvj.FECHA_INI = fecha1;
-                                            formulario_dnvj.FECHA_FIN = fecha2;
+                                            // This row alone keeps its old dates; later rows
+                                            // still get the dates the user chose.
+                                            continue;
                                         }
                                     }
                                 }
@@ -393,7 +389,7 @@ namespace AltaGrupoProfesor
             return false;
         }
         //desc: hace la conversion de nombramientos en clave a nombramiento en texto, toma en cuenta que clave es validez
-        private String obtenNombramiento(String nombramiento, String caso)
+        internal static String obtenNombramiento(String nombramiento, String caso)
         {
             // Any caso other than "DESC" means a description-to-code lookup. Both directions
             // return "" when there is no match, so these lists must stay the same as the codes the
@@ -406,9 +402,9 @@ namespace AltaGrupoProfesor
                 if (nombramiento == "112") return "Soporte Academico";
 
                 if (nombramiento == "11") return "Profesor Investigador";
-                if (nombramiento == "12") return "JEFE DE AREA DE APOYO A LA DOCENCIA";
-                if (nombramiento == "13") return "COORDINADOR ACADEMICO DE APOYO A LA DOCENCIA";
-                if (nombramiento == "238") return "JEFE DE UNIDAD DE APOYO A LA DOCENCIA";
+                if (nombramiento == "117") return "JEFE DE AREA DE APOYO A LA DOCENCIA";
+                if (nombramiento == "120") return "COORDINADOR ACADEMICO DE APOYO A LA DOCENCIA";
+                if (nombramiento == "122") return "JEFE DE UNIDAD DE APOYO A LA DOCENCIA";
             }
             else
             {
@@ -418,14 +414,14 @@ namespace AltaGrupoProfesor
                 if (nombramiento == "Soporte Academico") return "112";
 
                 if (nombramiento == "Profesor Investigador") return "11";
-                if (nombramiento == "JEFE DE AREA DE APOYO A LA DOCENCIA") return "12";
-                if (nombramiento == "COORDINADOR ACADEMICO DE APOYO A LA DOCENCIA") return "13";
-                if (nombramiento == "JEFE DE UNIDAD DE APOYO A LA DOCENCIA") return "238";
+                if (nombramiento == "JEFE DE AREA DE APOYO A LA DOCENCIA") return "117";
+                if (nombramiento == "COORDINADOR ACADEMICO DE APOYO A LA DOCENCIA") return "120";
+                if (nombramiento == "JEFE DE UNIDAD DE APOYO A LA DOCENCIA") return "122";
             }
             return "";
         }
         //desc: hace la conversion de percepciones de clave a percepcion en texto, toma en cuenta que clave es validez
-        private String obtenPercepcion(String percepcion, String caso)
+        internal static String obtenPercepcion(String percepcion, String caso)
         {
             // This mapping works in both directions like obtenNombramiento. An unmatched value
             // returns "".
@@ -493,13 +489,9 @@ namespace AltaGrupoProfesor
         //busca el estatus de un renglon del horario y te lo regresa escrito en texto, si no lo encuentra en el objeto de horario busca al default
         private string buscaEstatus(int r)
         {
-            // HORARIO holds rows separated by '~' and fields separated by ','. Field 12 is the
-            // row's status code when present, and otherwise CLAVE_ESTATUS_MATERIA is used. r is
-            // zero-based.
-            string[] renglones_horarios = HORARIO.Split('~'); //PARA PROCESAR RENGLONES
-            string[] informacion_del_horario = renglones_horarios[r].Split(',');
-            if (informacion_del_horario.Length > 12) return obtenDescActivoCoTitularN(Convert.ToInt32(informacion_del_horario[12]));
-            else return obtenDescActivoCoTitularN(CLAVE_ESTATUS_MATERIA);
+            // Every row is shown with CLAVE_ESTATUS_MATERIA as its status (llenaRenglon); field 12
+            // of HORARIO is the percepción, not a status. r is zero-based.
+            return obtenDescActivoCoTitularN(CLAVE_ESTATUS_MATERIA);
         }
         //desc: llena los textboxes de capacidad y capacidad intermedia, pero solo el par del textbox principal
         private void asignaCapacidades(int cap, int cap_int, string n)

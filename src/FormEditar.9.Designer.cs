@@ -1,4 +1,3 @@
-using Datos;
 using System;
 using System.ComponentModel;
 using System.Data;

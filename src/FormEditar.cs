@@ -10,6 +10,9 @@ namespace AltaGrupoProfesor
 {
     public partial class FormEditar : Form
     {
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "SendMessage", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+        public static extern int EnviarMensaje(IntPtr hwnd, uint Msg, int wParam, int lParam);
+
         public bool _datos_cargados = false;
 
         private string CADENA_CONEXION = "";
