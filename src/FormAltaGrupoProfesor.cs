@@ -388,8 +388,9 @@ namespace AltaGrupoProfesor
         private void textBoxMateria_Leave(object sender, System.EventArgs e)
         {
             // Focus leaving for the suggestion grid itself must keep the grid visible, or clicking
-            // a suggestion would hide it first.
-            if (!this.dataGridViewOpcionesBusqueda.Focused) this.dataGridViewOpcionesBusqueda.Visible = false;
+            // a suggestion would hide it first. The grid is already the active control here, but
+            // under Mono it is not yet Focused.
+            if (this.ActiveControl != this.dataGridViewOpcionesBusqueda) this.dataGridViewOpcionesBusqueda.Visible = false;
         }
 
         private void textBoxMateria_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)

@@ -51,7 +51,7 @@ namespace AltaGrupoProfesor.Tests
             DataGridViewRow r = Paquetes.Rows.Cast<DataGridViewRow>().First(x =>
                 x.Cells[11].Value.ToString() == paquete && x.Cells[12].Value.ToString() == (grupo ?? "-1"));
             Paquetes.CurrentCell = r.Cells[1];
-            Ui.Espera(() => C<Button>("buttonAgregarGrupo").Visible, "el botón Agregar");
+            Ui.Espera(() => !((Timer)Ui.Campo(F, "timerSeleccionaPaquete")).Enabled, "los botones del renglón");
         }
 
         public void Dispose()
@@ -59,6 +59,35 @@ namespace AltaGrupoProfesor.Tests
             F.Close();
             F.Dispose();
             Ui.SinPendientes();
+        }
+    }
+
+    /// <summary>Lo que el usuario hace en el editor FormEditar y en los diálogos que abre.</summary>
+    static class Editor
+    {
+        /// <summary>El editor ya llenó sus renglones.</summary>
+        public static bool Listo(FormEditar ed) { return Ui.Control<TextBox>(ed, "textBoxDia01").Text != ""; }
+
+        public static string Texto(Form f, string caja) { return Ui.Control<TextBox>(f, caja).Text; }
+
+        public static void Clic(Form f, string control) { Ui.Clic(Ui.Control<Control>(f, control)); }
+
+        /// <summary>Cuando se abra el diálogo T, le da clic al botón.</summary>
+        public static void Contesta<T>(string boton) where T : Form
+        {
+            Ui.AlAbrirse<T>(f => Clic(f, boton));
+        }
+
+        /// <summary>Cuando se abra FormSalones, elige el salón en la lista y acepta.</summary>
+        public static void EligeSalon(string clave)
+        {
+            Ui.AlAbrirse<FormSalones>(s =>
+            {
+                DataGridView g = Ui.Control<DataGridView>(s, "dataGridViewSalones");
+                g.ClearSelection();
+                g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == clave).Selected = true;
+                Clic(s, "buttonAceptar");
+            }, s => Ui.Control<DataGridView>(s, "dataGridViewSalones").Rows.Count > 0);
         }
     }
 }

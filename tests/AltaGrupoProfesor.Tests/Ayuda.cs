@@ -43,10 +43,18 @@ namespace AltaGrupoProfesor.Tests
         const string PMH = "INSERT INTO dbo.ProfesoresMateriasHorario (rpe_profesor, clave_materia, clave_grupo, clave_ciclo_escolar, periodo, clave_salon, dias, hora_inicio, hora_final, clave_materia_estatus, clave_carrera_materia, capacidad, clave_paquete, capacidad_intermedia, id_motivo_disponibilidad, rpe_profesor_sustituye, fecha_modificacion, clave_plan_estudios, firma, vigencia_inicial, vigencia_final, clave_nombramiento, clave_percepcion, id_idioma_materia, id_modalidad_clases, modular) VALUES ";
 
         /// <summary>Un bloque de horario de un grupo de CALCULO DIFERENCIAL (1001) del plan 2020, o de otra materia.</summary>
-        public static void Grupo(int rpe, string paquete, string grupo, string dias, int hi, int hf, string salon, int estatus, int materia = 1001, string ciclo = "2024-2025", string periodo = "S1", int motivo = 1, string vig_fin = "20241213")
+        public static void Grupo(int rpe, string paquete, string grupo, string dias, int hi, int hf, string salon, int estatus, int materia = 1001, int modular = 0, string ciclo = "2024-2025", string periodo = "S1", int motivo = 1, string vig_fin = "20241213")
         {
             Ejecuta(PMH + "(" + rpe + ", " + materia + ", '" + grupo + "', '" + ciclo + "', '" + periodo + "', '" + salon + "', '" + dias + "', " + hi + ", " + hf + ", " + estatus +
-                    ", '001', 40, '" + paquete + "', 40, " + motivo + ", " + rpe + ", '20240701', 2020, 1, '20240812', '" + vig_fin + "', 10, 12, 1, 1, 0);");
+                    ", '001', 40, '" + paquete + "', 40, " + motivo + ", " + rpe + ", '20240701', 2020, 1, '20240812', '" + vig_fin + "', 10, 12, 1, 1, " + modular + ");");
+        }
+
+        /// <summary>Lo que quedó guardado del profesor 1234: paquete, grupo, día, horas, salón, estatus, capacidades, idioma y modalidad.</summary>
+        public static string[] Guardado()
+        {
+            return Consulta("SELECT clave_paquete, clave_grupo, dias, hora_inicio, hora_final, clave_salon, clave_materia_estatus, capacidad, capacidad_intermedia, id_idioma_materia, id_modalidad_clases, clave_nombramiento, clave_percepcion, vigencia_inicial, vigencia_final " +
+                            "FROM dbo.ProfesoresMateriasHorario WHERE rpe_profesor = 1234 AND clave_ciclo_escolar = '2024-2025' ORDER BY dias, hora_inicio")
+                .Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(v => v is DateTime ? ((DateTime)v).ToString("dd/MM/yyyy") : v is decimal ? ((decimal)v).ToString("0.##") : v.ToString()))).ToArray();
         }
 
         /// <summary>
@@ -158,10 +166,12 @@ INSERT INTO dbo.VigenciasCicloEscolar (clave_ciclo_escolar, periodo, vigencia_in
         static System.Windows.Forms.Timer reloj;
         public static readonly List<string> Mensajes = new List<string>();
         static readonly List<Exception> errores = new List<Exception>();
+        static readonly Dictionary<Form, DateTime> abiertos = new Dictionary<Form, DateTime>();
+        static readonly HashSet<Form> atendidos = new HashSet<Form>();
 
         /// <summary>
         /// Cuando se abra (modal) un formulario de tipo T y esté listo, ejecuta la acción sobre él; una
-        /// sola vez y en orden. La acción se encola con BeginInvoke para que el diálogo que abra a su
+        /// sola vez, y en orden entre las del mismo tipo. La acción se encola con BeginInvoke para que el diálogo que abra a su
         /// vez no detenga a este reloj.
         /// </summary>
         public static void AlAbrirse<T>(Action<T> accion, Func<T, bool> listo = null) where T : Form
@@ -187,11 +197,20 @@ INSERT INTO dbo.VigenciasCicloEscolar (clave_ciclo_escolar, periodo, vigencia_in
                             f.BeginInvoke(new Action(f.Close));
                         }
                     }
-                    if (pendientes.Count == 0) return;
-                    Form abierto = Application.OpenForms.Cast<Form>().LastOrDefault(f => pendientes[0].Listo(f));
-                    if (abierto == null) return;
-                    Respuesta r = pendientes[0];
-                    pendientes.RemoveAt(0);
+                    Form abierto = null;
+                    Respuesta r = pendientes.FirstOrDefault(p => (abierto = Application.OpenForms.Cast<Form>().LastOrDefault(f => !atendidos.Contains(f) && p.Listo(f))) != null);
+                    if (r == null)
+                    {
+                        // Un diálogo que nadie contesta en 15 s falla la prueba en vez de detenerla.
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (!abiertos.ContainsKey(f)) abiertos[f] = DateTime.Now;
+                            else if ((DateTime.Now - abiertos[f]).TotalSeconds > 15) { errores.Add(new Exception("Diálogo sin contestar: " + f.GetType().Name)); abiertos.Remove(f); f.Close(); }
+                        }
+                        return;
+                    }
+                    pendientes.Remove(r);
+                    atendidos.Add(abierto);
                     abierto.BeginInvoke(new Action(() => r.Accion(abierto)));
                 };
                 reloj.Start();
@@ -216,7 +235,6 @@ INSERT INTO dbo.VigenciasCicloEscolar (clave_ciclo_escolar, periodo, vigencia_in
         public static void Limpia()
         {
             Vigila();
-            pendientes.Clear();
             errores.Clear();
             Mensajes.Clear();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { f.Close(); }
