@@ -35,11 +35,33 @@ namespace AltaGrupoProfesor.Tests
                 Assert.Equal("02-002", propuesta);
                 Assert.Equal(new[] { "02|002|1|7|9|A101|1|40|40|2|2|10|12|12/08/2024|27/09/2024" }, Bd.Guardado());
                 Assert.Contains("DADO DE ALTA: El grupo se ha dado de alta correctamente", Ui.Mensajes);
-                Ui.Espera(() => a.C<Button>("buttonTerminar").Visible, "el botón Terminar");
+                Assert.True(a.C<Button>("buttonTerminar").Visible);
+                Ui.Espera(() => a.Paquetes.Rows.Cast<DataGridViewRow>().Any(r => "" + r.Cells[3].Value == "PEREZ LOPEZ JUAN (1234)"), "el grupo nuevo en la lista");
                 DataGridViewRow nuevo = a.Paquetes.Rows.Cast<DataGridViewRow>().Single(r => "" + r.Cells[3].Value == "PEREZ LOPEZ JUAN (1234)");
                 Assert.True(nuevo.Cells[1].Style.Font.Bold);
                 Ui.Clic(a.C<Button>("buttonTerminar"));
                 Assert.False(a.F.Visible);
+            }
+        }
+
+        /// <summary>
+        /// El paquete nuevo sigue al más alto del plan y nivel, de cualquier materia; el grupo nuevo, al
+        /// más alto de la materia, con su letra si la tiene.
+        /// </summary>
+        [Fact]
+        public void PropuestaDePaqueteYGrupoNuevos()
+        {
+            Bd.Grupo(2002, "07", "001", "5", 7, 9, "A102", 1, materia: 1002);
+            Bd.Grupo(2001, "01", "001", "3", 7, 9, "A101", 1);
+            Bd.Grupo(2001, "02", "A07", "4", 7, 9, "A101", 1);
+            using (Asistente a = new Asistente(HORARIO))
+            {
+                a.EligeMateria("CALCULO");
+                a.Selecciona("NUEVO", null);
+                string propuesta = null;
+                Ui.AlAbrirse<FormEditar>(ed => { propuesta = Editor.Texto(ed, "textBoxPaquete") + "-" + Editor.Texto(ed, "textBoxGrupo"); ed.Close(); }, Editor.Listo);
+                Ui.Clic(a.C<Button>("buttonAgregarGrupo"));
+                Assert.Equal("08-A08", propuesta);
             }
         }
 
