@@ -35,25 +35,27 @@ namespace AltaGrupoProfesor.Tests
             });
         }
 
+        /// <summary>Con 18 renglones (lunes a miércoles de 7 a 13): el salón del renglón 18, el de todos y las capacidades.</summary>
         [Fact]
         public void SalonesDeUnRenglonYDeTodosYCapacidades()
         {
+            string horario = string.Join("~", from dia in new[] { 1, 2, 3 } from hora in Enumerable.Range(7, 6) select dia + "," + hora + "," + (hora + 1) + ",,1,-1,1,1,1,SV,SV,SN,SP");
             string[] vistos = new string[3];
             Editor.EligeSalon("A102");
             Editor.EligeSalon("A101");
             Capacidades("30", "25");
             Edita(ed =>
             {
-                Editor.Clic(ed, "pictureBoxSalon02");
-                vistos[0] = Editor.Texto(ed, "textBoxSalon01") + "|" + Editor.Texto(ed, "textBoxSalon02") + "|" + Editor.Texto(ed, "textBoxCap02");
+                Editor.Clic(ed, "pictureBoxSalon18");
+                vistos[0] = Editor.Texto(ed, "textBoxDia18") + " " + Editor.Texto(ed, "textBoxHora18") + "|" + Editor.Texto(ed, "textBoxSalon17") + "|" + Editor.Texto(ed, "textBoxSalon18") + "|" + Editor.Texto(ed, "textBoxCap18");
                 Editor.Clic(ed, "pictureBoxSalon");
-                vistos[1] = Editor.Texto(ed, "textBoxSalon01") + "|" + Editor.Texto(ed, "textBoxSalon02") + "|" + Editor.Texto(ed, "textBoxCap01");
-                Editor.Clic(ed, "pictureBoxCap02");
-                vistos[2] = Editor.Texto(ed, "textBoxCap01") + "|" + Editor.Texto(ed, "textBoxCap02");
+                vistos[1] = Editor.Texto(ed, "textBoxSalon01") + "|" + Editor.Texto(ed, "textBoxSalon18") + "|" + Editor.Texto(ed, "textBoxCap01");
+                Editor.Clic(ed, "pictureBoxCap18");
+                vistos[2] = Editor.Texto(ed, "textBoxCap01") + "|" + Editor.Texto(ed, "textBoxCap18");
                 Editor.Clic(ed, "buttonAceptar");
-            });
-            Assert.Equal(new[] { "|A102|35/35", "A101|A101|40/40", "30/25|30/25" }, vistos);
-            Assert.Equal(new[] { "01|001|1|7|9|A101|1|30|25|1|1|10|12|12/08/2024|27/09/2024" }, Bd.Guardado());
+            }, horario);
+            Assert.Equal(new[] { "Miércoles 12:00 - 13:00||A102|35/35", "A101|A101|40/40", "30/25|30/25" }, vistos);
+            Assert.Equal(new[] { "01|001|123|7|13|A101|1|30|25|1|1|10|12|12/08/2024|27/09/2024" }, Bd.Guardado());
         }
 
         /// <summary>
