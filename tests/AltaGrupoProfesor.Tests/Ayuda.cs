@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -43,10 +42,10 @@ namespace AltaGrupoProfesor.Tests
         const string PMH = "INSERT INTO dbo.ProfesoresMateriasHorario (rpe_profesor, clave_materia, clave_grupo, clave_ciclo_escolar, periodo, clave_salon, dias, hora_inicio, hora_final, clave_materia_estatus, clave_carrera_materia, capacidad, clave_paquete, capacidad_intermedia, id_motivo_disponibilidad, rpe_profesor_sustituye, fecha_modificacion, clave_plan_estudios, firma, vigencia_inicial, vigencia_final, clave_nombramiento, clave_percepcion, id_idioma_materia, id_modalidad_clases, modular) VALUES ";
 
         /// <summary>Un bloque de horario de un grupo de CALCULO DIFERENCIAL (1001) del plan 2020, o de otra materia.</summary>
-        public static void Grupo(int rpe, string paquete, string grupo, string dias, int hi, int hf, string salon, int estatus, int materia = 1001, int modular = 0, string ciclo = "2024-2025", string periodo = "S1", int motivo = 1, string vig_fin = "20241213")
+        public static void Grupo(int rpe, string paquete, string grupo, string dias, int hi, int hf, string salon, int estatus, int materia = 1001, int modular = 0, string ciclo = "2024-2025", string periodo = "S1")
         {
             Ejecuta(PMH + "(" + rpe + ", " + materia + ", '" + grupo + "', '" + ciclo + "', '" + periodo + "', '" + salon + "', '" + dias + "', " + hi + ", " + hf + ", " + estatus +
-                    ", '001', 40, '" + paquete + "', 40, " + motivo + ", " + rpe + ", '20240701', 2020, 1, '20240812', '" + vig_fin + "', 10, 12, 1, 1, " + modular + ");");
+                    ", '001', 40, '" + paquete + "', 40, 1, " + rpe + ", '20240701', 2020, 1, '20240812', '20241213', 10, 12, 1, 1, " + modular + ");");
         }
 
         /// <summary>Lo que quedó guardado del profesor 1234: paquete, grupo, día, horas, salón, estatus, capacidades, idioma y modalidad.</summary>
@@ -133,19 +132,9 @@ INSERT INTO dbo.VigenciasCicloEscolar (clave_ciclo_escolar, periodo, vigencia_in
             return o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
         }
 
-        public static void PonCampo(object o, string nombre, object valor)
-        {
-            o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(o, valor);
-        }
-
         public static T Control<T>(Form f, string nombre) where T : Control
         {
             return (T)f.Controls.Find(nombre, true).Single();
-        }
-
-        public static object Llama(object o, string metodo, params object[] args)
-        {
-            return o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
         }
 
         /// <summary>Levanta un evento de un control por su método On..., como lo hace Windows.</summary>
