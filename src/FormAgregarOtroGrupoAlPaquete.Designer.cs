@@ -368,7 +368,7 @@ namespace AltaGrupoProfesor
             {
                 if (validaNumeroDeGrupoNoExista())
                 {
-                    if (validaCapacidades())
+                    if (validaCapacidades() && validaCapacidadesIntermedias())
                     {
                         if (validaFechas())
                         {
@@ -733,6 +733,20 @@ namespace AltaGrupoProfesor
                     }
                 }
             }
+        }
+
+        private bool validaCapacidadesIntermedias()
+        {
+            TextBox[] cajas = { textBoxCapInt01, textBoxCapInt02, textBoxCapInt03, textBoxCapInt04, textBoxCapInt05, textBoxCapInt06, textBoxCapInt07, textBoxCapInt08, textBoxCapInt09, textBoxCapInt10 };
+            Int16 valor;
+            for (int i = 0; i < cajas.Length; i++)
+            {
+                if (!cajas[i].Visible)
+                    return true;
+                if (!Int16.TryParse(cajas[i].Text, out valor))
+                    return false;
+            }
+            return true;
         }
 
         private void textBoxVigenciaInicial_KeyPress(object sender, KeyPressEventArgs e)
