@@ -288,6 +288,7 @@ namespace AltaGrupoProfesor
         private bool validaCapacidades()
         {
             TextBox[] capacidades = { textBoxCap01, textBoxCap02, textBoxCap03, textBoxCap04, textBoxCap05, textBoxCap06, textBoxCap07, textBoxCap08, textBoxCap09, textBoxCap10 };
+            TextBox[] capacidades_intermedias = { textBoxCapInt01, textBoxCapInt02, textBoxCapInt03, textBoxCapInt04, textBoxCapInt05, textBoxCapInt06, textBoxCapInt07, textBoxCapInt08, textBoxCapInt09, textBoxCapInt10 };
 
             for(int c = 0; c < capacidades.Length; c++)
             {
@@ -299,6 +300,7 @@ namespace AltaGrupoProfesor
                     // Only whether the text parses matters; the result is discarded. Empty text
                     // throws FormatException, which returns false.
                     Convert.ToInt32(capacidades[c].Text.ToString().Trim());
+                    Convert.ToInt16(capacidades_intermedias[c].Text.ToString());
                 }
                 catch
                 {
