@@ -92,7 +92,7 @@ namespace AltaGrupoProfesor
 
         private void dataGridViewListaOpcionesMaterias_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            segundoPasoProceso(e.RowIndex);
+            if (e.RowIndex >= 0) segundoPasoProceso(e.RowIndex);
         }
 
         private void dataGridViewListaOpcionesMaterias_KeyDown(object sender, KeyEventArgs e)
