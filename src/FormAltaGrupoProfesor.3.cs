@@ -480,19 +480,19 @@ namespace AltaGrupoProfesor {
             }
             // The trailing separator is removed so that Split later doesn't produce an empty extra
             // row.
-            txt_dias = txt_dias.TrimEnd(new char[] { '~' });
-            txt_horario = txt_horario.TrimEnd(new char[] { '~' }).TrimEnd(new char[] { '~' });
-            txt_salon = txt_salon.TrimEnd(new char[] { '~' });
-            txt_estatus = txt_estatus.TrimEnd(new char[] { '~' });
-            txt_motivo_disponibilidad = txt_motivo_disponibilidad.TrimEnd(new char[] { '~' });
-            txt_profesor_sustituye = txt_profesor_sustituye.TrimEnd(new char[] { '~' });
-            txt_firma = txt_firma.TrimEnd(new char[] { '~' });
-            txt_capacidad = txt_capacidad.TrimEnd(new char[] { '~' });
-            txt_capacidadInt = txt_capacidadInt.TrimEnd(new char[] { '~' });
-            txt_nombramiento = txt_nombramiento.TrimEnd(new char[] { '~' });
-            txt_percepcion = txt_percepcion.TrimEnd(new char[] { '~' });
-            txt_vigencia_inicial = txt_vigencia_inicial.TrimEnd(new char[] { '~' });
-            txt_vigencia_final = txt_vigencia_final.TrimEnd(new char[] { '~' });
+            txt_dias = quitaSeparadorFinal(txt_dias);
+            txt_horario = quitaSeparadorFinal(txt_horario);
+            txt_salon = quitaSeparadorFinal(txt_salon);
+            txt_estatus = quitaSeparadorFinal(txt_estatus);
+            txt_motivo_disponibilidad = quitaSeparadorFinal(txt_motivo_disponibilidad);
+            txt_profesor_sustituye = quitaSeparadorFinal(txt_profesor_sustituye);
+            txt_firma = quitaSeparadorFinal(txt_firma);
+            txt_capacidad = quitaSeparadorFinal(txt_capacidad);
+            txt_capacidadInt = quitaSeparadorFinal(txt_capacidadInt);
+            txt_nombramiento = quitaSeparadorFinal(txt_nombramiento);
+            txt_percepcion = quitaSeparadorFinal(txt_percepcion);
+            txt_vigencia_inicial = quitaSeparadorFinal(txt_vigencia_inicial);
+            txt_vigencia_final = quitaSeparadorFinal(txt_vigencia_final);
             // The lists are rebuilt and regrouped in place, so the strings passed by ref come back
             // in their merged, ready-to-save form.
             armaHorarioEnPartesParaGuardar(ref txt_dias, ref txt_horario, ref txt_salon, ref txt_estatus, ref txt_motivo_disponibilidad, ref txt_profesor_sustituye, ref txt_firma, ref txt_capacidad, ref txt_capacidadInt, ref txt_nombramiento, ref txt_percepcion, ref txt_vigencia_inicial, ref txt_vigencia_final);

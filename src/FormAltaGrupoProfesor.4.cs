@@ -102,23 +102,27 @@ namespace AltaGrupoProfesor
 
                     // Only the trailing separator needs removing. Empty fields inside the list
                     // stay in place, so the positions still line up across all output strings.
-                    Dias = Dias.Trim('~');
-                    Horario = Horario.Trim('~');
-                    Salon = Salon.Trim('~');
-                    Estatus = Estatus.Trim('~');
-                    MotivoDisponibilidad = MotivoDisponibilidad.Trim('~');
-                    ProfesorSustituye = ProfesorSustituye.Trim('~');
-                    Firma = Firma.Trim('~');
-                    Capacidad = Capacidad.Trim('~');
-                    CapacidadInt = CapacidadInt.Trim('~');
+                    Dias = quitaSeparadorFinal(Dias);
+                    Horario = quitaSeparadorFinal(Horario);
+                    Salon = quitaSeparadorFinal(Salon);
+                    Estatus = quitaSeparadorFinal(Estatus);
+                    MotivoDisponibilidad = quitaSeparadorFinal(MotivoDisponibilidad);
+                    ProfesorSustituye = quitaSeparadorFinal(ProfesorSustituye);
+                    Firma = quitaSeparadorFinal(Firma);
+                    Capacidad = quitaSeparadorFinal(Capacidad);
+                    CapacidadInt = quitaSeparadorFinal(CapacidadInt);
 
-                    Nombramiento = Nombramiento.Trim('~');
-                    Percepcion = Percepcion.Trim('~');
+                    Nombramiento = quitaSeparadorFinal(Nombramiento);
+                    Percepcion = quitaSeparadorFinal(Percepcion);
 
-                    VigenciaInicial = VigenciaInicial.Trim('~');
-                    VigenciaFinal = VigenciaFinal.Trim('~');
+                    VigenciaInicial = quitaSeparadorFinal(VigenciaInicial);
+                    VigenciaFinal = quitaSeparadorFinal(VigenciaFinal);
 
 
+        }
+        private static string quitaSeparadorFinal(string s)
+        {
+            return s.EndsWith("~") ? s.Substring(0, s.Length - 1) : s;
         }
         /// <summary>
         /// Turns per-hour cells ("HH~room~...", 12 fields) into ranges on each day. Consecutive
@@ -774,6 +778,11 @@ namespace AltaGrupoProfesor
                     case 45:
                     case 60:
                     case 75:
+                            if (i > 0 && ceva1 != ceva2 + 1)
+                            {
+                                salida = false;
+                                break;
+                            }
                             resp += ceva + ",";
                             // This is a substring replace on the whole list, followed by trimming
                             // the commas left at the edges.
