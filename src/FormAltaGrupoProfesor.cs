@@ -636,6 +636,7 @@ namespace AltaGrupoProfesor
         {
             // A click picks the row directly. Clicking the header gives RowIndex -1, which this
             // indexer does not accept.
+            if (e.RowIndex < 0) return;
             this.textBoxMateria.Text = this.dataGridViewOpcionesBusqueda.Rows[e.RowIndex].Cells[0].Value.ToString();
             this.dataGridViewOpcionesBusqueda.Visible = false;
             this.timerBuscaMaterias.Start();
