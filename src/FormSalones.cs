@@ -132,7 +132,7 @@ namespace AltaGrupoProfesor
             eds = eds.Trim(' ', ',');
             // The combo items are added in this same order, so a combo index is also an
             // EDIFICIOS_INFO index; dibujaListaDeSalones relies on this.
-            EDIFICIOS_INFO = EDIFICIOS.Select(" clave_edificio IN (" + eds + ") ");
+            EDIFICIOS_INFO = eds == "" ? new DataRow[0] : EDIFICIOS.Select(" clave_edificio IN (" + eds + ") ");
 
             int posi_preferente = -1;
             for (int i = 0; i < EDIFICIOS_INFO.Length; i++)
