@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -56,6 +57,28 @@ namespace AltaGrupoProfesor.Tests
             }, horario);
             Assert.Equal(new[] { "Miércoles 12:00 - 13:00||A102|35/35", "A101|A101|40/40", "30/25|30/25" }, vistos);
             Assert.Equal(new[] { "01|001|123|7|13|A101|1|30|25|1|1|10|12|12/08/2024|27/09/2024" }, Bd.Guardado());
+        }
+
+        /// <summary>Con todos los salones ocupados a esas horas la lista de edificios queda vacía y se toma el cubículo.</summary>
+        [Fact]
+        public void SalonesTodosOcupados()
+        {
+            int grupo = 100;
+            foreach (DataRow r in Bd.Consulta("SELECT clave_salon FROM dbo.Salones").Rows)
+                Bd.Grupo(2001, "01", (grupo++).ToString(), "1", 7, 9, r[0].ToString(), 1);
+            int edificios = -1;
+            Ui.AlAbrirse<FormSalones>(s =>
+            {
+                edificios = Ui.Control<ComboBox>(s, "comboBoxEdificio").Items.Count;
+                Editor.Clic(s, "buttonCUBIC");
+            }, s => !((Timer)Ui.Campo(s, "timerInicia")).Enabled);
+            Edita(ed =>
+            {
+                Editor.Clic(ed, "pictureBoxSalon");
+                Editor.Clic(ed, "buttonAceptar");
+            });
+            Assert.Equal(0, edificios);
+            Assert.All(Bd.Guardado(), g => Assert.Contains("|CUBIC|", g));
         }
 
         /// <summary>
