@@ -486,8 +486,8 @@ namespace AltaGrupoProfesor
                 Horario h = new Horario();
                 h.dias = hj.dias;
             // The casts drop any fractional part, so the hours stored here are always whole.
-            h.hora_inicio =(decimal)(int)hj.hora_inicio;
-                h.hora_final = (decimal)(int)hj.hora_final;
+            h.hora_inicio =(int)hj.hora_inicio;
+                h.hora_final = (int)hj.hora_final;
                     h.clave_salon=  hj.clave_salon;
                     h.clave_materia_estatus=  hj.clave_materia_estatus;
                     h.firma = hj.firma;
@@ -502,8 +502,8 @@ namespace AltaGrupoProfesor
                     h.clave_nombramiento = hj.clave_nombramiento;
                     h.clave_percepcion = hj.clave_percepcion;
 
-                    h.id_modo_disponibilidad = (decimal)Convert.ToInt32(id_modo_disponibilidad);
-                    h.rpe_profesor_sustituye = (decimal)Convert.ToInt32(rpe_profesor_sustituye);
+                    h.id_modo_disponibilidad = Convert.ToInt32(id_modo_disponibilidad);
+                    h.rpe_profesor_sustituye = Convert.ToInt32(rpe_profesor_sustituye);
                 HORARIO.Add(h);
 
                 conteo--;
@@ -728,7 +728,7 @@ namespace AltaGrupoProfesor
 
 
             //Resta a la celda inicial la cifra que le corresponde a su día: Para obtenerq que tan lejos en el horario esta
-            hora_inicio = (decimal)((inicio - (15 * (l_dias - 1))) + 6);
+            hora_inicio = (inicio - (15 * (l_dias - 1))) + 6;
 
             // The end hour is exclusive. Three consecutive cells starting at hour 8 end at 11.
             hora_termino = hora_inicio + n_celdas;
