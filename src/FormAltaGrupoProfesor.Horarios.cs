@@ -762,51 +762,51 @@ namespace AltaGrupoProfesor
             string resp = "";
 
             string[] c = celdas.Split(',');
-            string ceva = "";
+            string celda = "";
             int i = 0;
-            int ceva2=0;
+            int numero_celda_anterior=0;
 
             bool salida = true;
             while (salida && i<c.Length)
             {
-                ceva = c[i];
-            int ceva1 = Convert.ToInt32(ceva.ToString());
-                switch (ceva1)
+                celda = c[i];
+            int numero_celda = Convert.ToInt32(celda.ToString());
+                switch (numero_celda)
 	            {
                     case 15:
                     case 30:
                     case 45:
                     case 60:
                     case 75:
-                            if (i > 0 && ceva1 != ceva2 + 1)
+                            if (i > 0 && numero_celda != numero_celda_anterior + 1)
                             {
                                 salida = false;
                                 break;
                             }
-                            resp += ceva + ",";
+                            resp += celda + ",";
                             // This is a substring replace on the whole list, followed by trimming
                             // the commas left at the edges.
-                            celdas = celdas.Replace(ceva.ToString(), "").Trim(',');
+                            celdas = celdas.Replace(celda.ToString(), "").Trim(',');
                             salida = false;
                         break;
 
                     default:
                         if (i == 0)
                         {
-                            resp += ceva + ",";
-                            celdas = celdas.Replace(ceva.ToString(), "").Trim(',');
-                            ceva2 = ceva1;
+                            resp += celda + ",";
+                            celdas = celdas.Replace(celda.ToString(), "").Trim(',');
+                            numero_celda_anterior = numero_celda;
                             i++;
                         }
                         else
                         {
                             // A number that is not the previous one plus one belongs to another
                             // run. It stays in celdas for the next call.
-                            if (ceva1 == ceva2 + 1)
+                            if (numero_celda == numero_celda_anterior + 1)
                             {
-                                resp += ceva + ",";
-                                celdas = celdas.Replace(ceva.ToString(), "").Trim(',');
-                                ceva2 = ceva1;
+                                resp += celda + ",";
+                                celdas = celdas.Replace(celda.ToString(), "").Trim(',');
+                                numero_celda_anterior = numero_celda;
                                 i++;
                             }
                             else
