@@ -479,7 +479,6 @@ namespace AltaGrupoProfesor
 
 
             HORARIO.Clear();
-            ArrayList lhs = new ArrayList();
             for (int i = 0; i < grupo.horario.Count; i++)
             {
                 Horario hj = (Horario)grupo.horario[i];

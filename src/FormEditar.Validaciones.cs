@@ -53,9 +53,7 @@ namespace AltaGrupoProfesor
                     // shown as datos[13]/datos[14], so the row needs at least 15 fields here.
                     if (datos[3] != "")
                     {
-                        PictureBox pictureEstat = Controls.Find("pictureBoxEstatus" + r.ToString().PadLeft(2, '0'), true).FirstOrDefault() as PictureBox;
                         PictureBox pictureCap = Controls.Find("pictureBoxCap" + r.ToString().PadLeft(2, '0'), true).FirstOrDefault() as PictureBox;
-                        PictureBox pictureFirm = Controls.Find("pictureBoxFirma" + r.ToString().PadLeft(2, '0'), true).FirstOrDefault() as PictureBox;
                         TextBox textBoxCap = Controls.Find("textBoxCap" + r.ToString().PadLeft(2, '0'), true).FirstOrDefault() as TextBox;
 
                         // This status is overwritten unconditionally further down with
