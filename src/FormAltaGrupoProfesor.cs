@@ -233,39 +233,39 @@ namespace AltaGrupoProfesor
                 // Entries are separated by '~' and fields by ','. Each entry needs at least 13
                 // fields, with an optional 14th holding the subject name. Fields 1, 2, 4 and 5
                 // must be integers. An empty string adds nothing.
-                string[] spbusqueda = horario_str.Split('~');
-                for (int ibq = 0; ibq < spbusqueda.Length; ibq++)
+                string[] entradas = horario_str.Split('~');
+                for (int i = 0; i < entradas.Length; i++)
                 {
-                    string[] sbusqueda = spbusqueda[ibq].Split(',');
+                    string[] campos = entradas[i].Split(',');
                     Horario H;
                     H = new Horario();
-                    H.dias = sbusqueda[0];
-                    H.hora_inicio = System.Convert.ToInt32(sbusqueda[1]);
-                    H.hora_final = System.Convert.ToInt32(sbusqueda[2]);
-                    H.clave_salon = sbusqueda[3].Trim();
-                    H.id_modo_disponibilidad = System.Convert.ToInt32(sbusqueda[4]);
-                    H.rpe_profesor_sustituye = System.Convert.ToInt32(sbusqueda[5]);
-                    H.firma = sbusqueda[6];
-                    H.id_idioma_materia = sbusqueda[7];
-                    H.id_modalidad_clases = sbusqueda[8];
+                    H.dias = campos[0];
+                    H.hora_inicio = System.Convert.ToInt32(campos[1]);
+                    H.hora_final = System.Convert.ToInt32(campos[2]);
+                    H.clave_salon = campos[3].Trim();
+                    H.id_modo_disponibilidad = System.Convert.ToInt32(campos[4]);
+                    H.rpe_profesor_sustituye = System.Convert.ToInt32(campos[5]);
+                    H.firma = campos[6];
+                    H.id_idioma_materia = campos[7];
+                    H.id_modalidad_clases = campos[8];
                     ID_IDIOMA_MATERIA = H.id_idioma_materia;
                     ID_MODALIDAD_CLASES = H.id_modalidad_clases;
-                    H.vigencia_inicial = sbusqueda[9];
+                    H.vigencia_inicial = campos[9];
                     // "SV", "SN" and "SP" mean no value and leave the form-wide field unchanged.
                     // Otherwise the last entry that carries a value wins, which is also true for
                     // language and mode on every entry.
                     if (H.vigencia_inicial != "SV")
                         VIGENCIA_INICIAL = H.vigencia_inicial;
-                    H.vigencia_final = sbusqueda[10];
+                    H.vigencia_final = campos[10];
                     if (H.vigencia_final != "SV")
                         VIGENCIA_FINAL = H.vigencia_final;
-                    H.clave_nombramiento = sbusqueda[11];
+                    H.clave_nombramiento = campos[11];
                     if (H.clave_nombramiento != "SN")
                         CLAVE_NOMBRAMIEBTO = H.clave_nombramiento;
-                    H.clave_percepcion = sbusqueda[12];
+                    H.clave_percepcion = campos[12];
                     if (H.clave_percepcion != "SP")
                         CLAVE_PERCEPCION = H.clave_percepcion;
-                    if (sbusqueda.Length > 13) H.nombre_materia = sbusqueda[13];
+                    if (campos.Length > 13) H.nombre_materia = campos[13];
                     else H.nombre_materia = "";
                     horario.Add(H);
                 }
