@@ -458,8 +458,8 @@ namespace AltaGrupoProfesor {
             for (int i = 0; i < arr.Length; i++) {
                 string[] arr_ar = arr[i].Split(new char[] { ',' });
                 txt_dias += arr_ar[0] + "~";
-                // Convert.ToInt32 rounds a fractional hour, so these become whole hours like "7 -
-                // 9". Because of that, the ':' replacement never finds a '.' to change.
+                // Hours are whole numbers here (cargaHorario and igualaHorario only write whole
+                // hours), giving "7 - 9". Because of that, the ':' replacement never finds a '.'.
                 txt_horario += Convert.ToInt32(arr_ar[1]).ToString().Replace('.', ':') + " - " + Convert.ToInt32(arr_ar[2]).ToString().Replace('.', ':') + "~";
                 string salon_aux = (CLAVE_SALON_TALLER_VERTICAL == "") ? arr_ar[3] : CLAVE_SALON_TALLER_VERTICAL;
                 txt_salon += salon_aux + "~";
